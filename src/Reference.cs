@@ -28,6 +28,81 @@ namespace QMSManager.QMSAPI {
         QMSManager.QMSAPI.GetSystemInformationResponse GetSystemInformation(QMSManager.QMSAPI.GetSystemInformationRequest request);
     }
     
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetKey", IsWrapped=true)]
+    public partial class GetKeyRequest {
+        
+        public GetKeyRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetKeyResponse", IsWrapped=true)]
+    public partial class GetKeyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=0)]
+        public string GetKeyResult;
+        
+        public GetKeyResponse() {
+        }
+        
+        public GetKeyResponse(string GetKeyResult) {
+            this.GetKeyResult = GetKeyResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTimeLimitedRequestKey", IsWrapped=true)]
+    public partial class GetTimeLimitedRequestKeyRequest {
+        
+        public GetTimeLimitedRequestKeyRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTimeLimitedRequestKeyResponse", IsWrapped=true)]
+    public partial class GetTimeLimitedRequestKeyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=0)]
+        public string GetTimeLimitedRequestKeyResult;
+        
+        public GetTimeLimitedRequestKeyResponse() {
+        }
+        
+        public GetTimeLimitedRequestKeyResponse(string GetTimeLimitedRequestKeyResult) {
+            this.GetTimeLimitedRequestKeyResult = GetTimeLimitedRequestKeyResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSystemInformation", IsWrapped=true)]
+    public partial class GetSystemInformationRequest {
+        
+        public GetSystemInformationRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSystemInformationResponse", IsWrapped=true)]
+    public partial class GetSystemInformationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=0)]
+        public System.Data.DataSet GetSystemInformationResult;
+        
+        public GetSystemInformationResponse() {
+        }
+        
+        public GetSystemInformationResponse(System.Data.DataSet GetSystemInformationResult) {
+            this.GetSystemInformationResult = GetSystemInformationResult;
+        }
+    }
+    
     [System.Flags()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="QDSSettingsScope", Namespace="http://schemas.datacontract.org/2004/07/PIX.QMSAPI.DataObjects.Enums")]

@@ -37,6 +37,33 @@ namespace QMSManager.ServiceSupport
     }
 
     /// <summary>
+    /// Endpoint behavior that puts a ServiceKeyClientMessageInspector on the client, so every
+    /// request carries the service key.
+    /// </summary>
+    public class ServiceKeyEndpointBehavior : System.ServiceModel.Description.IEndpointBehavior
+    {
+        public void AddBindingParameters(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Channels.BindingParameterCollection bindingParameters)
+        {
+        }
+
+        /// <summary>
+        /// Adds the inspector to the client runtime.
+        /// </summary>
+        public void ApplyClientBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.ClientRuntime clientRuntime)
+        {
+            clientRuntime.MessageInspectors.Add(new ServiceKeyClientMessageInspector());
+        }
+
+        public void ApplyDispatchBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.EndpointDispatcher endpointDispatcher)
+        {
+        }
+
+        public void Validate(System.ServiceModel.Description.ServiceEndpoint endpoint)
+        {
+        }
+    }
+
+    /// <summary>
     /// Inspector for client messages
     /// </summary>
     public class ServiceKeyClientMessageInspector : System.ServiceModel.Dispatcher.IClientMessageInspector
