@@ -2,8 +2,6 @@ using System.ServiceModel.Channels;
 using QMSManager.ServiceSupport;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace QMSManager.Tests
 {
     public class ServiceKeyInspectorTests
