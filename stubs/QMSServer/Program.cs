@@ -88,7 +88,16 @@ namespace QMSServer
             }
             lock (instance)
             {
-                return _inner.Invoke(instance, inputs, out outputs);
+                try
+                {
+                    return _inner.Invoke(instance, inputs, out outputs);
+                }
+                catch (System.Reflection.TargetInvocationException ex)
+                {
+                    // The fault the operation threw goes back to the caller as it is.
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                    throw;
+                }
             }
         }
 
