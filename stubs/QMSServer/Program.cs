@@ -19,15 +19,19 @@ namespace QMSServer
     public class Server : IDisposable
     {
         readonly ServiceHost _qms;
+        readonly ServiceHost _backend;
         readonly ServiceHost _service;
 
         public Server(string baseUrl, string dataFile)
         {
             Binding binding = new CustomBinding(new BinaryMessageEncodingBindingElement(), new HttpTransportBindingElement());
-            _qms = new ServiceHost(new QMSService(dataFile), new Uri(baseUrl + "/api/"));
-            _qms.AddServiceEndpoint(typeof(IQMS), binding, "binaryHttp").Contract.Behaviors.Add(new ServiceKeyCheck());
-            _qms.AddServiceEndpoint(typeof(IQMSBackend), binding, "backend").Contract.Behaviors.Add(new ServiceKeyCheck());
+            QMSService qms = new QMSService(dataFile);
+            _qms = new ServiceHost(qms, new Uri(baseUrl + "/api/binaryHttp"));
+            _qms.AddServiceEndpoint(typeof(IQMS), binding, "").Contract.Behaviors.Add(new ServiceKeyCheck());
             _qms.Open();
+            _backend = new ServiceHost(qms, new Uri(baseUrl + "/api/backend"));
+            _backend.AddServiceEndpoint(typeof(IQMSBackend), binding, "").Contract.Behaviors.Add(new ServiceKeyCheck());
+            _backend.Open();
             _service = new ServiceHost(typeof(QTService), new Uri(baseUrl + "/api/service"));
             _service.AddServiceEndpoint(typeof(IQTService), binding, "");
             _service.Open();
@@ -36,6 +40,7 @@ namespace QMSServer
         public void Dispose()
         {
             _service.Close();
+            _backend.Close();
             _qms.Close();
         }
 
