@@ -7,20 +7,8 @@ using Xunit;
 
 namespace QMSManager.Tests
 {
-    public class AdministrationTests : IDisposable
+    public class AdministrationTests : StandInTests
     {
-        readonly StandIn _standIn = new StandIn();
-
-        QMSClient Client
-        {
-            get { return _standIn.Client; }
-        }
-
-        public void Dispose()
-        {
-            _standIn.Dispose();
-        }
-
         [Fact]
         public void SavingQVSSettingsNeedsARestart()
         {

@@ -6,20 +6,8 @@ using Xunit;
 
 namespace QMSManager.Tests
 {
-    public class DocumentTests : IDisposable
+    public class DocumentTests : StandInTests
     {
-        readonly StandIn _standIn = new StandIn();
-
-        QMSClient Client
-        {
-            get { return _standIn.Client; }
-        }
-
-        public void Dispose()
-        {
-            _standIn.Dispose();
-        }
-
         static string[] Names(System.Collections.Generic.IEnumerable<DocumentNode> nodes)
         {
             return nodes.Select(n => (n.IsSubFolder ? "folder " : "") + n.Name).ToArray();
@@ -60,7 +48,7 @@ namespace QMSManager.Tests
         [Fact]
         public void MetaDataAndCategories()
         {
-            DocumentNode sales = _standIn.Document(StandIn.Sales);
+            DocumentNode sales = Host.Document(StandIn.Sales);
             DocumentMetaData metaData = Client.GetDocumentMetaData(sales, DocumentMetaDataScope.All);
             Assert.Equal("Sales.qvw", metaData.UserDocument.Name);
             Assert.Null(metaData.Category);

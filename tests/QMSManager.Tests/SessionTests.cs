@@ -10,20 +10,8 @@ using Xunit;
 
 namespace QMSManager.Tests
 {
-    public class SessionTests : IDisposable
+    public class SessionTests : StandInTests
     {
-        readonly StandIn _standIn = new StandIn();
-
-        QMSClient Client
-        {
-            get { return _standIn.Client; }
-        }
-
-        public void Dispose()
-        {
-            _standIn.Dispose();
-        }
-
         [Fact]
         public void DirectoryServices()
         {
@@ -64,7 +52,7 @@ namespace QMSManager.Tests
 
         QDSDocumentSession Open(Guid document)
         {
-            return Client.CreateSession(new QDSDocumentSessionConfiguration { QDSID = StandIn.QDS, Document = _standIn.Document(document) });
+            return Client.CreateSession(new QDSDocumentSessionConfiguration { QDSID = StandIn.QDS, Document = Host.Document(document) });
         }
 
         string States(QDSDocumentSession session, string field)

@@ -64,4 +64,27 @@ namespace QMSManager.Tests
             _server.Dispose();
         }
     }
+
+    /// <summary>
+    /// Tests that each run against a new stand-in.
+    /// </summary>
+    public abstract class StandInTests : IDisposable
+    {
+        readonly StandIn _host = new StandIn();
+
+        protected StandIn Host
+        {
+            get { return _host; }
+        }
+
+        protected QMSClient Client
+        {
+            get { return _host.Client; }
+        }
+
+        public void Dispose()
+        {
+            _host.Dispose();
+        }
+    }
 }

@@ -7,23 +7,11 @@ using Xunit;
 
 namespace QMSManager.Tests
 {
-    public class TaskTests : IDisposable
+    public class TaskTests : StandInTests
     {
-        readonly StandIn _standIn = new StandIn();
-
-        QMSClient Client
-        {
-            get { return _standIn.Client; }
-        }
-
-        public void Dispose()
-        {
-            _standIn.Dispose();
-        }
-
         DocumentTask Save(string name, bool enabled = true)
         {
-            DocumentTask task = new DocumentTask { QDSID = StandIn.QDS, Name = name, Enabled = enabled, Document = _standIn.Document(StandIn.Orders) };
+            DocumentTask task = new DocumentTask { QDSID = StandIn.QDS, Name = name, Enabled = enabled, Document = Host.Document(StandIn.Orders) };
             Client.SaveDocumentTask(task);
             return task;
         }
