@@ -302,9 +302,15 @@ namespace QMSServer
             Store(documentTask);
         }
 
+        IEnumerable<DocumentTask> Tasks(Guid qdsID)
+        {
+            Find("ServiceInfo", qdsID);
+            return _tasks.Values.Where(t => t.QDSID == qdsID);
+        }
+
         public List<TaskInfo> GetTasks(Guid qdsID)
         {
-            return _tasks.Values.Where(t => t.QDSID == qdsID).Select(Info).ToList();
+            return Tasks(qdsID).Select(Info).ToList();
         }
 
         public TaskInfo GetTask(Guid taskID)
@@ -325,6 +331,7 @@ namespace QMSServer
 
         public List<TaskInfo> GetTasksForDocument(Guid documentID)
         {
+            Find("DocumentNode", documentID);
             return _tasks.Values.Where(t => t.Document != null && t.Document.ID == documentID).Select(Info).ToList();
         }
 
@@ -358,15 +365,15 @@ namespace QMSServer
             _taskStatus[taskID] = TaskStatusValue.Aborting;
         }
 
-        IEnumerable<TaskStatus> Statuses(TaskStatusFilter filter)
+        IEnumerable<TaskStatus> Statuses(IEnumerable<DocumentTask> tasks, TaskStatusFilter filter)
         {
             EnabledState state = filter == null ? EnabledState.Any : filter.EnabledState;
-            return _tasks.Values.Where(t => state == EnabledState.Any || t.Enabled == (state == EnabledState.Enabled)).Select(Status);
+            return tasks.Where(t => state == EnabledState.Any || t.Enabled == (state == EnabledState.Enabled)).Select(Status);
         }
 
         public List<TaskStatus> GetTaskStatuses(TaskStatusFilter filter, TaskStatusScope scope)
         {
-            return Statuses(filter).ToList();
+            return Statuses(_tasks.Values, filter).ToList();
         }
 
         public List<TaskStatus> GetTaskStatuses(TaskStatusScope scope)
@@ -381,11 +388,7 @@ namespace QMSServer
 
         public List<TaskStatusNode> GetTaskStatusNodes(List<TaskStatusNodeRequest> taskStatusNodeRequests, TaskStatusFilter filter, TaskStatusScope scope)
         {
-            return taskStatusNodeRequests.Select(r => new TaskStatusNode
-            {
-                QDSID = (Guid)Find("ServiceInfo", r.QDSID).Attribute("ID"),
-                TaskStatuses = Statuses(filter).Where(s => _tasks[s.TaskID].QDSID == r.QDSID).ToList(),
-            }).ToList();
+            return taskStatusNodeRequests.Select(r => new TaskStatusNode { QDSID = r.QDSID, TaskStatuses = Statuses(Tasks(r.QDSID), filter).ToList() }).ToList();
         }
 
         public List<TaskStatusNode> GetTaskStatusNodes(List<TaskStatusNodeRequest> taskStatusNodeRequests, TaskStatusScope scope)

@@ -53,6 +53,8 @@ namespace QMSManager.Tests
             Guid id = Saved("Reload orders");
             Assert.Contains("not running", Assert.Throws<FaultException>(() => Client.AbortTask(id)).Message);
             Assert.Throws<FaultException>(() => Client.GetTask(Guid.NewGuid()));
+            Assert.Throws<FaultException>(() => Client.GetTasks(Guid.NewGuid()));
+            Assert.Throws<FaultException>(() => Client.GetTasksForDocument(Guid.NewGuid()));
             Assert.Throws<FaultException>(() => Client.RunTask(Guid.NewGuid()));
             Assert.Throws<FaultException>(() => Client.SaveDocumentTask(new DocumentTask { QDSID = Guid.NewGuid(), Name = "Nowhere" }));
 
