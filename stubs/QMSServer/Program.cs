@@ -1,7 +1,6 @@
 // Stand-in for the management service, a server that commands other machines and is not rebuilt
 // here: it hosts the library's own contracts and answers from a small data file.
 using System;
-using System.Collections.ObjectModel;
 using System.IO;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
