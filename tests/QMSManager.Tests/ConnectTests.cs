@@ -4,6 +4,8 @@ using System.Linq;
 using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.Text;
+using System.Threading.Tasks;
 using QMSManager.QMSAPI;
 using QMSManager.ServiceSupport;
 using QMSServer;
@@ -38,6 +40,29 @@ namespace QMSManager.Tests
         public void QMSConnectToAServerThatDoesNotAnswerGivesTheUnderlyingException()
         {
             Assert.IsType<WebException>(Record.Exception(() => new ServiceManagement().QMSConnect(StandIn.FreeUrl())));
+        }
+
+        [Fact]
+        public void QMSConnectToAServerThatDoesNotSpeakTheServiceGivesItsOwnException()
+        {
+            string url = StandIn.FreeUrl();
+            using (HttpListener listener = new HttpListener())
+            {
+                listener.Prefixes.Add(url + "/");
+                listener.Start();
+                Task.Run(() =>
+                {
+                    while (true)
+                    {
+                        HttpListenerResponse response = listener.GetContext().Response;
+                        byte[] page = Encoding.UTF8.GetBytes("<html><body>Not the management service</body></html>");
+                        response.ContentType = "text/html";
+                        response.OutputStream.Write(page, 0, page.Length);
+                        response.Close();
+                    }
+                });
+                Assert.IsType<ProtocolException>(Record.Exception(() => new ServiceManagement().QMSConnect(url)));
+            }
         }
 
         [Fact]

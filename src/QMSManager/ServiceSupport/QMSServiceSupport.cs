@@ -202,9 +202,12 @@ namespace QMSManager.ServiceSupport
             }
             catch (Exception ex)
             {
-                // The inner exception is rethrown, so callers see the underlying cause. If there
-                // is no inner exception, this throws null, which surfaces as a
-                // NullReferenceException.
+                // The inner exception is thrown, so callers see the underlying cause. If there
+                // is no inner exception, the caught exception is the cause and goes on unchanged.
+                if (ex.InnerException == null)
+                {
+                    throw;
+                }
                 throw ex.InnerException;
             }
 
