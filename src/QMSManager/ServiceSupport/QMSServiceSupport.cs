@@ -202,6 +202,8 @@ namespace QMSManager.ServiceSupport
             }
             catch (Exception ex)
             {
+                // The failed client is aborted, so its channel is not left open.
+                _binary_srv.Abort();
                 // The inner exception is thrown, so callers see the underlying cause. If there
                 // is no inner exception, the caught exception is the cause and goes on unchanged.
                 if (ex.InnerException == null)
