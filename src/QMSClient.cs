@@ -76,7 +76,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public CALConfiguration GetCALConfiguration(Guid qvsID, CALConfigurationScope scope) {
-            return base.Channel.GetCALConfiguration(qvsID, ((CALConfigurationScope)(scope)));
+            return base.Channel.GetCALConfiguration(qvsID, scope);
         }
         
         public void SaveCALConfiguration(CALConfiguration calConfiguration) {
@@ -88,19 +88,19 @@ namespace QMSManager.QMSAPI {
         }
         
         public Dictionary<string, string> GetQVSPerformanceData(Guid qvsID, QueryTarget target) {
-            return base.Channel.GetQVSPerformanceData(qvsID, ((QueryTarget)(target)));
+            return base.Channel.GetQVSPerformanceData(qvsID, target);
         }
         
         public Dictionary<string, string> GetQVSUtilizationData(Guid qvsID, QueryTarget target) {
-            return base.Channel.GetQVSUtilizationData(qvsID, ((QueryTarget)(target)));
+            return base.Channel.GetQVSUtilizationData(qvsID, target);
         }
         
         public Dictionary<string, int> GetQVSDocumentsPerUser(Guid qvsID, QueryTarget target) {
-            return base.Channel.GetQVSDocumentsPerUser(qvsID, ((QueryTarget)(target)));
+            return base.Channel.GetQVSDocumentsPerUser(qvsID, target);
         }
         
         public Dictionary<string, List<string>> GetQVSDocumentsAndUsers(Guid qvsID, QueryTarget target) {
-            return base.Channel.GetQVSDocumentsAndUsers(qvsID, ((QueryTarget)(target)));
+            return base.Channel.GetQVSDocumentsAndUsers(qvsID, target);
         }
         
         public List<ServerObjectMetaData> GetServerObjectMetaDataForUser(Guid qvsID, string user) {
@@ -140,7 +140,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public void SetQVWSAuthentication(Guid qvwsID, QVWSAuthentication authenticationType) {
-            base.Channel.SetQVWSAuthentication(qvwsID, ((QVWSAuthentication)(authenticationType)));
+            base.Channel.SetQVWSAuthentication(qvwsID, authenticationType);
         }
         
         public QVWSAuthentication GetQVWSAuthentication(Guid qvwsID) {
@@ -148,11 +148,11 @@ namespace QMSManager.QMSAPI {
         }
         
         public List<ServiceInfo> RemoteGetServices(Guid remoteQmsId, ServiceTypes serviceTypes) {
-            return base.Channel.RemoteGetServices(remoteQmsId, ((ServiceTypes)(serviceTypes)));
+            return base.Channel.RemoteGetServices(remoteQmsId, serviceTypes);
         }
         
         public List<DocumentFolder> RemoteGetSourceDocumentFolders(Guid remoteQmsId, Guid remoteQdsId, DocumentFolderScope scope) {
-            return base.Channel.RemoteGetSourceDocumentFolders(remoteQmsId, remoteQdsId, ((DocumentFolderScope)(scope)));
+            return base.Channel.RemoteGetSourceDocumentFolders(remoteQmsId, remoteQdsId, scope);
         }
         
         public List<DocumentNode> RemoteGetSourceDocumentNodes(Guid remoteQmsId, Guid remoteQdsId, Guid folderId, string relativePath) {
@@ -168,7 +168,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public DocumentTask RemoteGetDocumentTask(Guid remoteQmsId, Guid taskId, DocumentTaskScope scope) {
-            return base.Channel.RemoteGetDocumentTask(remoteQmsId, taskId, ((DocumentTaskScope)(scope)));
+            return base.Channel.RemoteGetDocumentTask(remoteQmsId, taskId, scope);
         }
         
         public void ImportDocumentTask(Guid remoteQmsId, Guid remoteDocumentTaskId, Guid destinationQdsId, DocumentNode destinationDocument) {
@@ -180,15 +180,15 @@ namespace QMSManager.QMSAPI {
         }
         
         public List<SectionAccessTable> GetSectionAccessTables(SectionAccessScope scope) {
-            return base.Channel.GetSectionAccessTables(((SectionAccessScope)(scope)));
+            return base.Channel.GetSectionAccessTables(scope);
         }
         
         public SectionAccessTable GetSectionAccessTable(Guid tableId, SectionAccessScope scope) {
-            return base.Channel.GetSectionAccessTable(tableId, ((SectionAccessScope)(scope)));
+            return base.Channel.GetSectionAccessTable(tableId, scope);
         }
         
         public SectionAccessTable GetSectionAccessTableByName(string tableName, SectionAccessScope scope) {
-            return base.Channel.GetSectionAccessTableByName(tableName, ((SectionAccessScope)(scope)));
+            return base.Channel.GetSectionAccessTableByName(tableName, scope);
         }
         
         public void SaveSectionAccessTable(SectionAccessTable table) {
@@ -228,7 +228,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public List<FieldContent> GetFieldContentList(QDSDocumentSession session, string forFieldName, FieldContentType fieldContentType, int index, int length) {
-            return base.Channel.GetFieldContentList(session, forFieldName, ((FieldContentType)(fieldContentType)), index, length);
+            return base.Channel.GetFieldContentList(session, forFieldName, fieldContentType, index, length);
         }
         
         public List<Field> GetFieldList(QDSDocumentSession session) {
@@ -240,7 +240,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public void ClearSelections(QDSDocumentSession session, string fieldName, DocumentClearOptions clearOptions) {
-            base.Channel.ClearSelections(session, fieldName, ((DocumentClearOptions)(clearOptions)));
+            base.Channel.ClearSelections(session, fieldName, clearOptions);
         }
         
         public List<Report> GetReports(QDSDocumentSession session) {
@@ -256,7 +256,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public DocumentMetaData GetDocumentMetaData(DocumentNode userDocument, DocumentMetaDataScope scope) {
-            return base.Channel.GetDocumentMetaData(userDocument, ((DocumentMetaDataScope)(scope)));
+            return base.Channel.GetDocumentMetaData(userDocument, scope);
         }
         
         public void SaveDocumentMetaData(DocumentMetaData documentMetaData) {
@@ -280,7 +280,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public TaskInfo FindTask(Guid qdsId, TaskType taskType, string name) {
-            return base.Channel.FindTask(qdsId, ((TaskType)(taskType)), name);
+            return base.Channel.FindTask(qdsId, taskType, name);
         }
         
         public List<TaskInfo> FindEDX(string name) {
@@ -292,11 +292,11 @@ namespace QMSManager.QMSAPI {
         }
         
         public DocumentTask GetDocumentTask(Guid documentTaskID, DocumentTaskScope scope) {
-            return base.Channel.GetDocumentTask(documentTaskID, ((DocumentTaskScope)(scope)));
+            return base.Channel.GetDocumentTask(documentTaskID, scope);
         }
         
         public bool DeleteTask(Guid taskID, TaskType taskType) {
-            return base.Channel.DeleteTask(taskID, ((TaskType)(taskType)));
+            return base.Channel.DeleteTask(taskID, taskType);
         }
         
         public void RunTask(Guid taskID) {
@@ -308,7 +308,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public List<Category> GetCategories(CategoriesScope scope) {
-            return base.Channel.GetCategories(((CategoriesScope)(scope)));
+            return base.Channel.GetCategories(scope);
         }
         
         public string GetAlertText() {
@@ -324,15 +324,15 @@ namespace QMSManager.QMSAPI {
         }
         
         public List<TaskStatusNode> GetTaskStatusNodes(List<TaskStatusNodeRequest> taskStatusNodeRequests, TaskStatusFilter filter, TaskStatusScope scope) {
-            return base.Channel.GetTaskStatusNodes(taskStatusNodeRequests, ((TaskStatusFilter)(filter)), ((TaskStatusScope)(scope)));
+            return base.Channel.GetTaskStatusNodes(taskStatusNodeRequests, filter, scope);
         }
         
         public List<TaskStatus> GetTaskStatuses(TaskStatusFilter filter, TaskStatusScope scope) {
-            return base.Channel.GetTaskStatuses(((TaskStatusFilter)(filter)), ((TaskStatusScope)(scope)));
+            return base.Channel.GetTaskStatuses(filter, scope);
         }
         
         public TaskStatus GetTaskStatus(Guid taskID, TaskStatusScope scope) {
-            return base.Channel.GetTaskStatus(taskID, ((TaskStatusScope)(scope)));
+            return base.Channel.GetTaskStatus(taskID, scope);
         }
         
         public string GetTimeLimitedServiceKey() {
@@ -364,7 +364,7 @@ namespace QMSManager.QMSAPI {
         }
         
         public QVSSettings GetQVSSettings(Guid qvsID, QVSSettingsScope scope) {
-            return base.Channel.GetQVSSettings(qvsID, ((QVSSettingsScope)(scope)));
+            return base.Channel.GetQVSSettings(qvsID, scope);
         }
         
         public void SaveQVSSettings(QVSSettings qvsSettings) {
@@ -372,15 +372,15 @@ namespace QMSManager.QMSAPI {
         }
         
         public List<ServiceInfo> GetServices(ServiceTypes serviceTypes) {
-            return base.Channel.GetServices(((ServiceTypes)(serviceTypes)));
+            return base.Channel.GetServices(serviceTypes);
         }
         
         public void ClearQVSCache(QVSCacheObjects objects) {
-            base.Channel.ClearQVSCache(((QVSCacheObjects)(objects)));
+            base.Channel.ClearQVSCache(objects);
         }
         
         public QDSSettings GetQDSSettings(Guid qdsID, QDSSettingsScope scope) {
-            return base.Channel.GetQDSSettings(qdsID, ((QDSSettingsScope)(scope)));
+            return base.Channel.GetQDSSettings(qdsID, scope);
         }
         
         public string SaveQDSSettings(QDSSettings qdsSettings) {
@@ -396,15 +396,15 @@ namespace QMSManager.QMSAPI {
         }
         
         public DocumentFolder GetDocumentFolder(Guid id, DocumentFolderScope scope) {
-            return base.Channel.GetDocumentFolder(id, ((DocumentFolderScope)(scope)));
+            return base.Channel.GetDocumentFolder(id, scope);
         }
         
         public List<DocumentFolder> GetUserDocumentFolders(Guid qvsID, DocumentFolderScope scope) {
-            return base.Channel.GetUserDocumentFolders(qvsID, ((DocumentFolderScope)(scope)));
+            return base.Channel.GetUserDocumentFolders(qvsID, scope);
         }
         
         public List<DocumentFolder> GetSourceDocumentFolders(Guid qdsID, DocumentFolderScope scope) {
-            return base.Channel.GetSourceDocumentFolders(qdsID, ((DocumentFolderScope)(scope)));
+            return base.Channel.GetSourceDocumentFolders(qdsID, scope);
         }
         
         public List<DocumentNode> GetSourceDocuments(Guid qdsID) {
