@@ -173,25 +173,25 @@ namespace QMSManager.QMSAPI
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler expectedHandler;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    expectedHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler updatedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expectedHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, expectedHandler);
                 }
-                    while ((object.ReferenceEquals(PropertyChangedEvent2, PropertyChangedEvent3) != true));
+                    while ((object.ReferenceEquals(currentHandler, expectedHandler) != true));
             }
             // Same retry pattern for removal. An unknown handler leaves the list unchanged.
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler expectedHandler;
                 do {
-                    PropertyChangedEvent3 = PropertyChangedEvent2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent3, value)));
-                    PropertyChangedEvent2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent3);
+                    expectedHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler updatedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expectedHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, expectedHandler);
                 }
-                    while ((object.ReferenceEquals(PropertyChangedEvent2, PropertyChangedEvent3) != true));
+                    while ((object.ReferenceEquals(currentHandler, expectedHandler) != true));
             }
         }
         
